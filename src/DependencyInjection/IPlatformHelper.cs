@@ -1,0 +1,10 @@
+namespace WifiFinderReplacement.Forms.DependencyInjection
+{
+    /// <summary>
+    /// Implemented per platform and resolved by MainPage through DependencyService.
+    /// </summary>
+    public interface IPlatformHelper
+    {
+        void OpenMySpectrum();
+    }
+}
