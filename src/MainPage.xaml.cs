@@ -20,12 +20,12 @@ namespace WifiFinderReplacement.Forms
             BindingContext = this;
         }
 
-        public void HotspotButtonClicked(object sender, ClickedEventArgs e)
+        public void HotspotButtonClicked(object sender, EventArgs e)
         {
             Device.OpenUri(new Uri("https://www.nimbus.example/wifi-hotspots"));
         }
 
-		public void SpectrumButtonClicked(object sender, ClickedEventArgs e)
+		public void SpectrumButtonClicked(object sender, EventArgs e)
 		{
 			// Each platform must register an IPlatformHelper; otherwise Get returns null.
 			DependencyService.Get<IPlatformHelper>().OpenMySpectrum();
