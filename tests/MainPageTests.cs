@@ -30,5 +30,10 @@ namespace WifiFinderReplacement.Tests
             Assert.Contains("Opening https://www.nimbus.example/wifi-hotspots", Run("View Hotspot Map\n"));
         }
 
+        [Fact]
+        public void DownloadMyNimbusOpensMyNimbus()
+        {
+            Assert.Contains("Opening https://www.nimbus.example/my-nimbus", Run("Download My Nimbus\n"));
+        }
     }
 }
