@@ -47,7 +47,7 @@ namespace Stubs
             string line;
             while ((line = Console.ReadLine()) != null)
             {
-                ((IButtonController)buttons.Find(button => button.Text == line))?.SendClicked();
+                buttons.Find(button => button.Text == line)?.SendClicked();
             }
         }
 
